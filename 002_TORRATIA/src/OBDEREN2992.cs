@@ -400,6 +400,9 @@ namespace TORRATIA
                     minPSUM = -1.0;
                     maxPSUMThresh = -1.0;
                     minPSUMThresh = -1.0;
+                    // The unread sum fields (five 2-byte and five 3-byte registers) are skipped, so
+                    // the status bytes after them are read from their own place.
+                    index += 50;
                 }
             }
             else
@@ -498,6 +501,9 @@ namespace TORRATIA
                     minPSUM = -1.0;
                     maxPSUMThresh = -1.0;
                     minPSUMThresh = -1.0;
+                    // The unread sum fields (five 2-byte and five 3-byte registers) are skipped, so
+                    // the status bytes after them are read from their own place.
+                    index += 50;
                 }
             }
             // The status and control bytes are the last seven bytes of data2, so they are read

@@ -122,6 +122,10 @@ namespace TORRATIA
 
         public string readExisting()
         {
+            // Mono's ReadExisting waits out ReadTimeout and throws when nothing is waiting; the
+            // framework's returns an empty string, and so does this.
+            if (port.BytesToRead == 0)
+                return string.Empty;
             return port.ReadExisting();
         }
 
