@@ -1,0 +1,181 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NumericTextBox;
+using Xunit;
+
+namespace TORRATIA.Tests
+{
+    /// <summary>
+    /// The rules the jobs rest on: conversions and their inverse, the serial reply parsing, file
+    /// numbering and the text boxes' key filtering.
+    /// </summary>
+    [Collection("board")]
+    public class RuleTests
+    {
+        [Fact]
+        public void EightBitModeConvertsAndItsThresholdsReadBackAsTyped()
+        {
+            Board.Up();
+            using (var app = new App())
+            {
+                app.Find<RadioButton>("ADC_8bit_Radiobutton").Checked = true;
+                app.Tick();
+                Assert.Equal(OBDEREN2992.bitMODE.BITMODE_8, OBDEREN2992.bitmode);
+                // The sample codes give the same readings in 8-bit mode, but PSUM is scaled
+                // without the 2^8 of POWER1 and POWER2.
+                Assert.Equal("12.0000", app.Text("POWER1_Textbox"));
+                Assert.Equal("1.0000", app.Text("ISNS1_Textbox"));
+                Assert.Equal("12.0000", app.Text("SENSE1_Textbox"));
+                Assert.Equal("0.2500", app.Text("GPIO4_Textbox"));
+
+                app.Find<TabControl>("tabControl2").SelectedTab = app.Find<TabPage>("tabPage7");
+                app.Find<DoubleTextBox>("maxPOWER1Thresh_Textbox").Value = 24;
+                app.Find<Button>("maxPOWER1Thresh_Button").PerformClick();
+                app.Find<DoubleTextBox>("minCURRENT2Thresh_Textbox").Value = 0.2;
+                app.Find<Button>("minCURRENT2Thresh_Button").PerformClick();
+                app.Find<DoubleTextBox>("maxPSUMThresh_Textbox").Value = 20;
+                app.Find<Button>("maxPSUMThresh_Button").PerformClick();
+                app.Find<DoubleTextBox>("maxSENSE1Thresh_Textbox").Value = 13.5;
+                app.Find<Button>("maxSENSE1Thresh_Button").PerformClick();
+                app.Tick();
+                Assert.Equal("24.0000", app.Text("POWER1maxlimit_Textbox"));
+                Assert.Equal("0.2000", app.Text("ISNS2minlimit_Textbox"));
+                Assert.Equal("20.0000", app.Text("PSUMmaxlimit_Textbox"));
+                Assert.Equal("13.5000", app.Text("SENSE1maxlimit_Textbox"));
+                app.Find<RadioButton>("ADC_12bit_Radiobutton").Checked = true;
+                app.Tick();
+            }
+        }
+
+        [Fact]
+        public void Read590ByteTurnsNaksAndShortRepliesIntoExceptions()
+        {
+            Board.Up();
+            using (var app = new App())
+            {
+                DC590Serial dc590 = OBDEREN2992.DC590;
+                dc590.discardInputBuffer();
+                dc590.writeString("MIsS10pP");
+                Assert.Throws<SMBUS_Interface.NakException>(() => dc590.read590Byte(100));
+
+                dc590.discardInputBuffer();
+                dc590.writeString("MIsS10p");
+                Thread.Sleep(40);
+                Assert.Throws<SMBUS_Interface.NakException>(() => dc590.read590Byte(0));
+
+                dc590.discardInputBuffer();
+                dc590.writeString("MIsSCES00sSCFRp");
+                Thread.Sleep(40);
+                dc590.byteRead(new byte[1], 0, 1);
+                Assert.Throws<SMBUS_Interface.SerialReadException>(() => dc590.read590Byte(0));
+            }
+        }
+
+        [Fact]
+        public void HexRepliesParseMostSignificantFirstAndAdvanceTheIndex()
+        {
+            var smbus = new SMBUS_Interface();
+            byte[] data = System.Text.Encoding.ASCII.GetBytes("1E01A2FF0C0D0E0F7D00");
+            int index = 0;
+            Assert.Equal(0x1E, smbus.hexBytesToByte(data, ref index));
+            Assert.Equal(0x01A2FFu, smbus.hexBytesToUint24(data, ref index));
+            Assert.Equal(8, index);
+            Assert.Equal(0x0C0D0E0Fu, smbus.hexBytesToUInt32(data, ref index));
+            Assert.Equal(0x7D00, smbus.hexBytesToUInt16(data, ref index));
+            Assert.Equal(20, index);
+        }
+
+        [Fact]
+        public void ClosingWithLoggingCheckedButNoFileChosenWritesNothing()
+        {
+            Board.Up();
+            var app = new App();
+            app.Find<CheckBox>("Logging_Checkbox").Checked = true;
+            app.Call("graphTimer_Tick");
+            app.Dispose();
+            Assert.True(app.Form.IsDisposed);
+        }
+
+        static string Increment(string path)
+        {
+            return (string)typeof(NiceFileDialogs).GetMethod("incrementFile", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { path });
+        }
+
+        [Fact]
+        public void IncrementFileCountsUpTheLastNumberToAFreeName()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string log = Path.Combine(dir, "log7v099.csv");
+                Assert.Equal(log, Increment(log));
+                File.WriteAllText(log, "");
+                File.WriteAllText(Path.Combine(dir, "log7v100.csv"), "");
+                Assert.Equal(Path.Combine(dir, "log7v101.csv"), Increment(log));
+
+                string plain = Path.Combine(dir, "data9.csv");
+                File.WriteAllText(plain, "");
+                Assert.Equal(Path.Combine(dir, "data10.csv"), Increment(plain));
+
+                string noDigits = Path.Combine(dir, "data.csv");
+                File.WriteAllText(noDigits, "");
+                Assert.Equal(Path.Combine(dir, "data1.csv"), Increment(noDigits));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static bool Rejects(TextBox box, char c)
+        {
+            var e = new KeyPressEventArgs(c);
+            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { e });
+            return e.Handled;
+        }
+
+        [Fact]
+        public void DoubleTextBoxFiltersKeysAndKeepsItsValueOnBadText()
+        {
+            var box = new DoubleTextBox { Minimum = 0, Maximum = 10 };
+            Assert.False(Rejects(box, '7'));
+            Assert.True(Rejects(box, 'x'));
+            Assert.True(Rejects(box, '-'));
+            box.Text = "1.5";
+            Assert.True(Rejects(box, '.'));
+            Assert.False(Rejects(box, (char)Keys.Back));
+
+            box.Minimum = -10;
+            box.Text = "3";
+            Assert.False(Rejects(box, '-'));
+            JobTests.Type(box, "-20");
+            Assert.Equal(-10, box.Value);
+            JobTests.Type(box, "abc");
+            Assert.Equal(-10, box.Value);
+            Assert.Equal("-10.00", box.Text);
+        }
+
+        [Fact]
+        public void IntegerTextBoxFiltersKeysAndClampsOverflow()
+        {
+            var box = new IntegerTextBox { Minimum = -50, Maximum = 50 };
+            Assert.True(Rejects(box, 'a'));
+            Assert.False(Rejects(box, '-'));
+            JobTests.Type(box, "99999999999");
+            Assert.Equal(50, box.Value);
+            JobTests.Type(box, "-99999999999");
+            Assert.Equal(-50, box.Value);
+            Assert.Equal("-50", box.Text);
+
+            box.IsHex = true;
+            Assert.False(Rejects(box, 'f'));
+            Assert.True(Rejects(box, 'g'));
+            Assert.True(Rejects(box, '-'));
+        }
+    }
+}
