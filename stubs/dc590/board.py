@@ -9,18 +9,17 @@ sends, reading them on stdin and answering on stdout, unbuffered.  socat links
 it to a pseudo-terminal that Mono opens as a serial port (see board.sh).
 
 Usage:
-    python3 board.py [REGFILE] [--addr 0xCE] [--board TORRATIA]
-                     [--part OBDEREN2992] [--log FILE]
+    python3 board.py [REGFILE] [--addr 0xCE] [--part OBDEREN2992]
 
 REGFILE holds the chip's start values, one `REG VALUE` pair of hex numbers a
 line (one byte per register, 0x00..0x97; `#` starts a comment; a `0x` prefix
 is allowed).  Registers not named are 0.  --addr is the chip's 8-bit write
-address (the read address is one more).  --log appends what came in and what
-went out, chunk by chunk, to FILE.
+address (the read address is one more); --part is the part name the board
+gives in its I reply.
 
 Commands (anything else, e.g. CR/LF, is ignored):
     i        -> "DC590-STANDIN,USB-I2C,board,v1,0,DC590\\n"   (field 5 = DC590)
-    I        -> "STANDIN,id,<board>,rev,0,0,<part>\\n"     (field 2, field 6)
+    I        -> "STANDIN,id,TORRATIA,rev,0,0,<part>\\n"   (field 2, field 6)
     M<c>     mode; the one char after M is skipped (so "MI" is not an I).
     s        start (or repeated start): the next S byte is an address.
     p        stop: ends the transaction.
@@ -95,10 +94,9 @@ def load_registers(path):
 
 
 class Board:
-    def __init__(self, regs, addr, board_name, part_name):
+    def __init__(self, regs, addr, part_name):
         self.regs = regs
         self.addr = addr
-        self.board_name = board_name
         self.part_name = part_name
         self.ptr = 0
         # command parser
@@ -177,7 +175,7 @@ class Board:
             elif c == "i":
                 out.append("DC590-STANDIN,USB-I2C,board,v1,0,DC590\n")
             elif c == "I":
-                out.append("STANDIN,id,%s,rev,0,0,%s\n" % (self.board_name, self.part_name))
+                out.append("STANDIN,id,TORRATIA,rev,0,0,%s\n" % self.part_name)
         return "".join(out)
 
 
@@ -186,16 +184,13 @@ def main():
     ap = argparse.ArgumentParser(description="DC590 board + chip stand-in on stdin/stdout")
     ap.add_argument("regfile", nargs="?", default=os.path.join(here, "regs.txt"))
     ap.add_argument("--addr", default="0xCE", help="chip 8-bit write address (hex)")
-    ap.add_argument("--board", default="TORRATIA", help="board name, field 2 of the I reply")
     ap.add_argument("--part", default="OBDEREN2992", help="part name, field 6 of the I reply")
-    ap.add_argument("--log", help="append a trace of input and replies to this file")
     args = ap.parse_args()
 
     addr = parse_int(args.addr)
     if not 0 <= addr <= 0xFE or addr & 1:
         raise SystemExit("--addr must be an even 8-bit write address, got %s" % args.addr)
-    board = Board(load_registers(args.regfile), addr, args.board, args.part)
-    log = open(args.log, "a", buffering=1) if args.log else None
+    board = Board(load_registers(args.regfile), addr, args.part)
 
     while True:
         try:
@@ -210,8 +205,6 @@ def main():
             while data:
                 n = os.write(1, data)
                 data = data[n:]
-        if log:
-            log.write("<< %s\n>> %s\n" % (chunk.decode("latin-1"), reply))
 
 
 if __name__ == "__main__":

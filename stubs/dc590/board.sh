@@ -9,15 +9,13 @@
 #   board.sh up [REGFILE] [board.py options]   build the shim, start socat +
 #        board.py, wait until the port answers; prints the shim's path.
 #        REGFILE defaults to regs.txt beside this script; options such as
-#        --addr 0xD2, --board NAME, --part NAME, --log FILE go to board.py.
+#        --addr 0xD2 and --part NAME go to board.py.
 #        A board already running (started by this script) is stopped first.
 #   board.sh down       stop socat and board.py (no error if none runs).
 #   board.sh shim       build the shim if needed and print its path.
-#   board.sh status     exit 0 and print the port if the board runs.
 # Then run the program with  LD_PRELOAD="$(board.sh shim)" mono TORRATIA.exe
 #
-# Environment: DC590_PORT  the link socat makes (default /dev/ttyUSB0, which
-# Mono's SerialPort.GetPortNames lists; it must be a name Mono lists).
+# The link is /dev/ttyUSB0, a name Mono's SerialPort.GetPortNames lists.
 # Needs (Debian packages): bash, python3, socat, gcc (libc6-dev).
 # Files it makes go to bin/ beside this script (gitignored): ptyshim.so,
 # board-run.sh, board.pid, board.log.
@@ -25,7 +23,7 @@ set -euo pipefail
 
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 BIN="$HERE/bin"
-PORT="${DC590_PORT:-/dev/ttyUSB0}"
+PORT=/dev/ttyUSB0
 PIDFILE="$BIN/board.pid"
 LOG="$BIN/board.log"
 SHIM="$BIN/ptyshim.so"
@@ -133,6 +131,5 @@ case "$cmd" in
     up) up "$@" ;;
     down) down ;;
     shim) build_shim; echo "$SHIM" ;;
-    status) running_pid >/dev/null && echo "$PORT" ;;
     *) awk 'NR > 1 && !/^#/ { exit } NR > 1 { sub(/^# ?/, ""); print }' "$0" >&2; exit 2 ;;
 esac

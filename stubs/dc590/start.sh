@@ -7,24 +7,19 @@
 #
 # Usage:  stubs/dc590/start.sh [REGFILE] [board.py options]
 #   REGFILE defaults to stubs/dc590/regs.txt; options (--addr 0xD2,
-#   --board NAME, --part NAME, --log FILE) go to board.py.
-#   DC590_NOBUILD=1 skips the dotnet build; TORRATIA_EXE=path runs another
-#   exe instead (e.g. a console check of the serial code).
+#   --part NAME) go to board.py.
 # Needs (Debian packages): mono-complete, xvfb, socat, python3, gcc; the
 # dotnet SDK for the build.
 set -euo pipefail
 
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 ROOT="$(cd "$HERE/../.." && pwd)"
-EXE="${TORRATIA_EXE:-$ROOT/002_TORRATIA/bin/Debug/net48/TORRATIA.exe}"
+EXE="$ROOT/002_TORRATIA/bin/Debug/net48/TORRATIA.exe"
 
-if [[ "${DC590_NOBUILD:-}" != 1 ]]; then
-    dotnet build "$ROOT/TORRATIA.sln" -nologo -v q || {
-        echo "start.sh: the build failed; nothing started" >&2
-        exit 1
-    }
-fi
-[[ -f "$EXE" ]] || { echo "start.sh: $EXE is missing" >&2; exit 1; }
+dotnet build "$ROOT/TORRATIA.sln" -nologo -v q || {
+    echo "start.sh: the build failed; nothing started" >&2
+    exit 1
+}
 
 SHIM="$("$HERE/board.sh" up "$@")"
 trap '"$HERE/board.sh" down' EXIT
