@@ -124,7 +124,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control, ISupportInitialize
     {
-        private static readonly Color[] Palette = { Color.SteelBlue, Color.Orange, Color.SeaGreen, Color.Firebrick, Color.MediumPurple, Color.Sienna };
 
         public Chart()
         {
@@ -146,13 +145,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         private static string Label(double v) { return v.ToString("G4", CultureInfo.CurrentCulture); }
 
-        /// <summary>Min and max of the finite values; widened when empty or flat.</summary>
+        /// <summary>Min and max of the values; widened when empty or flat.</summary>
         private static void Range(IEnumerable<double> values, out double min, out double max)
         {
             min = double.PositiveInfinity; max = double.NegativeInfinity;
             foreach (double v in values)
             {
-                if (double.IsNaN(v) || double.IsInfinity(v)) continue;
                 if (v < min) min = v;
                 if (v > max) max = v;
             }
@@ -230,31 +228,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
             g.SetClip(plot);
             // Lines keep 4 px clear of the top and bottom edges, level with the Y labels.
             Rectangle inner = Rectangle.Inflate(plot, 0, -4);
-            int n = 0;
             foreach (Series s in Series.List)
             {
-                Color c = s.Color.IsEmpty ? Palette[n % Palette.Length] : s.Color;
-                n++;
                 if (!s.Enabled || s.Points.Count < 2) continue;
                 int a = s.YAxisType == AxisType.Secondary ? 1 : 0;
                 var pts = new List<PointF>();
-                using (var pen = new Pen(c, 1.5f))
+                foreach (DataPoint p in s.Points.List)
                 {
-                    foreach (DataPoint p in s.Points.List)
-                    {
-                        double x = p.XValue, y = p.YValues[0];
-                        if (double.IsNaN(x) || double.IsInfinity(x) || double.IsNaN(y) || double.IsInfinity(y))
-                        {
-                            if (pts.Count > 1) g.DrawLines(pen, pts.ToArray());
-                            pts.Clear();
-                            continue;
-                        }
-                        pts.Add(new PointF(
-                            (float)(plot.Left + (x - xMin) / (xMax - xMin) * plot.Width),
-                            (float)(inner.Bottom - (y - yMin[a]) / (yMax[a] - yMin[a]) * inner.Height)));
-                    }
-                    if (pts.Count > 1) g.DrawLines(pen, pts.ToArray());
+                    pts.Add(new PointF(
+                        (float)(plot.Left + (p.XValue - xMin) / (xMax - xMin) * plot.Width),
+                        (float)(inner.Bottom - (p.YValues[0] - yMin[a]) / (yMax[a] - yMin[a]) * inner.Height)));
                 }
+                using (var pen = new Pen(s.Color, 1.5f))
+                    g.DrawLines(pen, pts.ToArray());
             }
             g.Clip = clip;
         }

@@ -365,11 +365,18 @@ namespace TORRATIA.Tests
             }
         }
 
+        /// <summary>One key as the box gets it; true when the box rejects it.</summary>
+        internal static bool Press(TextBox box, char c)
+        {
+            var e = new KeyPressEventArgs(c);
+            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { e });
+            return e.Handled;
+        }
+
         internal static void Type(TextBox box, string text)
         {
             box.Text = text;
-            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+            Press(box, '\r');
         }
 
         [Fact]

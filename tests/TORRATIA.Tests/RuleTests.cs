@@ -132,27 +132,20 @@ namespace TORRATIA.Tests
             }
         }
 
-        static bool Rejects(TextBox box, char c)
-        {
-            var e = new KeyPressEventArgs(c);
-            typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { e });
-            return e.Handled;
-        }
-
         [Fact]
         public void DoubleTextBoxFiltersKeysAndKeepsItsValueOnBadText()
         {
             var box = new DoubleTextBox { Minimum = 0, Maximum = 10 };
-            Assert.False(Rejects(box, '7'));
-            Assert.True(Rejects(box, 'x'));
-            Assert.True(Rejects(box, '-'));
+            Assert.False(JobTests.Press(box, '7'));
+            Assert.True(JobTests.Press(box, 'x'));
+            Assert.True(JobTests.Press(box, '-'));
             box.Text = "1.5";
-            Assert.True(Rejects(box, '.'));
-            Assert.False(Rejects(box, (char)Keys.Back));
+            Assert.True(JobTests.Press(box, '.'));
+            Assert.False(JobTests.Press(box, (char)Keys.Back));
 
             box.Minimum = -10;
             box.Text = "3";
-            Assert.False(Rejects(box, '-'));
+            Assert.False(JobTests.Press(box, '-'));
             JobTests.Type(box, "-20");
             Assert.Equal(-10, box.Value);
             JobTests.Type(box, "abc");
@@ -164,8 +157,8 @@ namespace TORRATIA.Tests
         public void IntegerTextBoxFiltersKeysAndClampsOverflow()
         {
             var box = new IntegerTextBox { Minimum = -50, Maximum = 50 };
-            Assert.True(Rejects(box, 'a'));
-            Assert.False(Rejects(box, '-'));
+            Assert.True(JobTests.Press(box, 'a'));
+            Assert.False(JobTests.Press(box, '-'));
             JobTests.Type(box, "99999999999");
             Assert.Equal(50, box.Value);
             JobTests.Type(box, "-99999999999");
@@ -173,9 +166,9 @@ namespace TORRATIA.Tests
             Assert.Equal("-50", box.Text);
 
             box.IsHex = true;
-            Assert.False(Rejects(box, 'f'));
-            Assert.True(Rejects(box, 'g'));
-            Assert.True(Rejects(box, '-'));
+            Assert.False(JobTests.Press(box, 'f'));
+            Assert.True(JobTests.Press(box, 'g'));
+            Assert.True(JobTests.Press(box, '-'));
         }
     }
 }
