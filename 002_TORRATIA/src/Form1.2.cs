@@ -950,14 +950,6 @@ namespace TORRATIA
             return rawCode(volts, OBDEREN2992.ADIN_LSB_12BIT / Math.Pow(2.0, 4.0), OBDEREN2992.ADIN_LSB_8BIT / Math.Pow(2.0, 8.0));
         }
 
-        /// <summary>
-        /// getALLValues doubles the sums, and in 8-bit mode scales PSUM without the 2^8 of POWER1/2.
-        /// </summary>
-        private static uint psumCode(double watts)
-        {
-            return rawCode(watts / 2.0, OBDEREN2992.POWER_LSB_12BIT / OBDEREN2992.rSENSE1, OBDEREN2992.POWER_LSB_8BIT / OBDEREN2992.rSENSE1);
-        }
-
         private void maxPOWER1Thresh_Button_Click(object sender, EventArgs e)
         {
             device.setPowerValue(RegAddresses.MAXPOWER1_THRESH, powerCode(maxPOWER1Thresh_Textbox.Value, OBDEREN2992.rSENSE1));
@@ -1065,7 +1057,7 @@ namespace TORRATIA
 
         private void maxPSUMThresh_Button_Click(object sender, EventArgs e)
         {
-            device.setPowerValue(RegAddresses.MAXPOWERSUM_THRESH, psumCode(maxPSUMThresh_Textbox.Value));
+            device.setPowerValue(RegAddresses.MAXPOWERSUM_THRESH, powerCode(maxPSUMThresh_Textbox.Value / 2.0, OBDEREN2992.rSENSE1));
         }
 
         private void minISUMThresh_Button_Click(object sender, EventArgs e)
@@ -1075,7 +1067,7 @@ namespace TORRATIA
 
         private void minPSUMThresh_Button_Click(object sender, EventArgs e)
         {
-            device.setPowerValue(RegAddresses.MINPOWERSUM_THRESH, psumCode(minPSUMThresh_Textbox.Value));
+            device.setPowerValue(RegAddresses.MINPOWERSUM_THRESH, powerCode(minPSUMThresh_Textbox.Value / 2.0, OBDEREN2992.rSENSE1));
         }
 
         #endregion

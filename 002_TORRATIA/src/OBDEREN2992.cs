@@ -478,15 +478,15 @@ namespace TORRATIA
                     maxISUMThresh *= 2.0;
                     minISUMThresh = (DC590.hexBytesToUInt16(this.data2, ref index) * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1;
                     minISUMThresh *= 2.0;
-                    PSUM = (DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / rSENSE1;
+                    PSUM = ((DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                     PSUM *= 2.0;
-                    maxPSUM = (DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / rSENSE1;
+                    maxPSUM = ((DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                     maxPSUM *= 2.0;
-                    minPSUM = (DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / rSENSE1;
+                    minPSUM = ((DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                     minPSUM *= 2.0;
-                    maxPSUMThresh = (DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / rSENSE1;
+                    maxPSUMThresh = ((DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                     maxPSUMThresh *= 2.0;
-                    minPSUMThresh = (DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / rSENSE1;
+                    minPSUMThresh = ((DC590.hexBytesToUint24(this.data2, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                     minPSUMThresh *= 2.0;
                 }
                 else

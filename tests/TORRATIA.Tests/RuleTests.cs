@@ -24,9 +24,8 @@ namespace TORRATIA.Tests
                 app.Find<RadioButton>("ADC_8bit_Radiobutton").Checked = true;
                 app.Tick();
                 Assert.Equal(OBDEREN2992.bitMODE.BITMODE_8, OBDEREN2992.bitmode);
-                // The sample codes give the same readings in 8-bit mode, but PSUM is scaled
-                // without the 2^8 of POWER1 and POWER2.
                 Assert.Equal("12.0000", app.Text("POWER1_Textbox"));
+                Assert.Equal("14.5000", app.Text("PSUM_Textbox"));
                 Assert.Equal("1.0000", app.Text("ISNS1_Textbox"));
                 Assert.Equal("12.0000", app.Text("SENSE1_Textbox"));
                 Assert.Equal("0.2500", app.Text("GPIO4_Textbox"));
