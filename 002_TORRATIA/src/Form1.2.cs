@@ -103,6 +103,7 @@ namespace TORRATIA
                     message = "A DC590 was found, but not the " + deviceName + " board with the " + partName + ".";
                 }
                 MessageBox.Show(message, "No board");
+                Close();
                 return;
             }
 

@@ -50,12 +50,13 @@ namespace TORRATIA.Tests
             Board.Down();
             App app = null;
             Assert.Equal("No board: No DC590 found on the serial ports.", App.MessageFrom(() => app = new App()));
-            Assert.Null(app.Device);
+            Assert.True(app.Form.IsDisposed);
             app.Dispose();
 
             Board.Up("--part", "OTHER");
             Assert.Equal("No board: A DC590 was found, but not the TORRATIA board with the OBDEREN2992.",
                 App.MessageFrom(() => app = new App()));
+            Assert.True(app.Form.IsDisposed);
             app.Dispose();
         }
 
