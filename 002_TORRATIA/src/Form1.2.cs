@@ -127,7 +127,10 @@ namespace TORRATIA
             if (startButton.Text == "Start")
             {
                 startLogging();
-                startTime = DateTime.Now;
+                if (SENSE_1_ChartSeries.Points.Count == 0)
+                {
+                    startTime = DateTime.Now;
+                }
                 timer1.Start();
                 graphTimer.Start();
                 startButton.Text = "Stop";
@@ -148,7 +151,8 @@ namespace TORRATIA
         }
 
         /// <summary>
-        /// One point per series at the seconds since Start; the oldest points go to the log file.
+        /// One point per series at the seconds since the first Start; the oldest points go to the
+        /// log file.
         /// </summary>
         private void graphTimer_Tick(object sender, EventArgs e)
         {

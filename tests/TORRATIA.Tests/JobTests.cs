@@ -89,13 +89,21 @@ namespace TORRATIA.Tests
             Board.Up();
             using (var app = new App())
             {
-                app.Find<Button>("startButton").PerformClick();
+                var start = app.Find<Button>("startButton");
+                start.PerformClick();
                 app.Call("graphTimer_Tick");
+                System.Threading.Thread.Sleep(100);
                 app.Call("graphTimer_Tick");
                 var power1 = app.Get<Series>("POWER_1_ChartSeries");
                 Assert.Equal(2, power1.Points.Count);
                 Assert.Equal(12.0, power1.Points[1].YValues[0], 6);
                 Assert.Equal(0.5, app.Get<Series>("CURRENT_2_ChartSeries").Points[0].YValues[0], 6);
+
+                // Stop and Start again: the seconds go on from the first Start.
+                start.PerformClick();
+                start.PerformClick();
+                app.Call("graphTimer_Tick");
+                Assert.True(power1.Points[2].XValue > power1.Points[1].XValue);
 
                 app.Find<CheckBox>("rAxisPOWER_1_Checkbox").Checked = true;
                 Assert.Equal(AxisType.Secondary, power1.YAxisType);
