@@ -23,8 +23,7 @@ namespace TORRATIA
         /// Reads a string of ascii characters from the dc590 terminated by a new line. Times out if no new line is recieved before timeout.It contains the register value that is being read. If not, it times out.
         /// </summary>
         /// <param name="timeout">size of time out in milliseconds</param>
-        /// <returns> returns a string that contains the register value</returns>
-        /// <exception cref="System.TimeoutException">thrown when a time out occurs</exception>
+        /// <returns> returns a string that contains the register value, or null when it times out</returns>
         string read590(int timeout);
 
         /// <summary>

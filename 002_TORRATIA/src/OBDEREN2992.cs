@@ -82,7 +82,7 @@ namespace TORRATIA
                     {
                         string[] strArray = null;
                         strArray = serialPort.readLine().Split(new char[] { ',' });
-                        if (strArray[5] == "DC590")
+                        if ((strArray.Length > 5) && (strArray[5] == "DC590"))
                         {
                             fOUND_590 = CONN_STATUS.FOUND_590;
                             DC590 = serialPort;
@@ -92,7 +92,7 @@ namespace TORRATIA
                             {
                                 string str = serialPort.readLine();
                                 strArray = str.Split(new char[] { ',' });
-                                if ((strArray[2] == deviceName) && (strArray[6] == partName))
+                                if ((strArray.Length > 6) && (strArray[2] == deviceName) && (strArray[6] == partName))
                                 {
                                     return CONN_STATUS.FOUND_590_DEVICE;
                                 }
@@ -750,7 +750,7 @@ namespace TORRATIA
             }
             else
             {
-                power = (pRaw * POWER_LSB_8BIT) / rSENSE1;
+                power = ((pRaw * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
             }
             t = DateTime.Now;
         }
@@ -773,7 +773,7 @@ namespace TORRATIA
             }
             else
             {
-                power = (num2 * POWER_LSB_8BIT) / rSENSE1;
+                power = ((num2 * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
             }
         }
 

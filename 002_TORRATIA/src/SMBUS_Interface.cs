@@ -75,7 +75,7 @@ namespace TORRATIA
 
         public void write590(int deviceAddress, int regAddress, double value)
         {
-            string s = "MIsS" + (deviceAddress).ToString("X2") + "S" + (regAddress).ToString("X2") + "S" + (value).ToString("X2") + "p";
+            string s = "MIsS" + (deviceAddress).ToString("X2") + "S" + (regAddress).ToString("X2") + "S" + Convert.ToInt32(value).ToString("X2") + "p";
             port.Write(s);
         }
         
@@ -108,8 +108,15 @@ namespace TORRATIA
 
             while (true)
             {
-                // Asks only for the bytes still missing, so partial arrivals accumulate in buf.
-                bytesRead += port.Read(buf, bytesRead, 2 - bytesRead);
+                // Asks only for the bytes still missing, so partial arrivals accumulate in buf. A
+                // Read that times out leaves the deadline below to decide.
+                try
+                {
+                    bytesRead += port.Read(buf, bytesRead, 2 - bytesRead);
+                }
+                catch (TimeoutException)
+                {
+                }
 
                 if (bytesRead == 2)
                     return System.Text.Encoding.ASCII.GetString(buf);
@@ -154,7 +161,17 @@ namespace TORRATIA
 
             while (true)
             {
-                bytesRead += port.Read(buf, bytesRead, 2 - bytesRead);
+                try
+                {
+                    bytesRead += port.Read(buf, bytesRead, 2 - bytesRead);
+                }
+                catch (TimeoutException)
+                {
+                    // A lone 'N' followed by nothing is the device's Nak reply.
+                    if (bytesRead == 1 && buf[0] == (byte)'N')
+                        throw new NakException();
+                    throw;
+                }
                 if (bytesRead == 2)
                 {
                     int upper = getNybble(buf[0]);

@@ -53,6 +53,34 @@ namespace TORRATIA.Tests
     }
 
     /// <summary>
+    /// Another serial device in the board's place on /dev/ttyUSB0: it answers "i" with iReply and
+    /// "I" with "x", each as a line. Disposing it removes it.
+    /// </summary>
+    sealed class OtherDevice : IDisposable
+    {
+        readonly Process socat;
+
+        public OtherDevice(string iReply)
+        {
+            Board.Down();
+            string script = Path.Combine(Path.GetTempPath(), "other-device.sh");
+            File.WriteAllText(script, "while IFS= read -r -n1 c; do case \"$c\" in i) echo '" + iReply + "';; I) echo x;; esac; done\n");
+            socat = Process.Start(new ProcessStartInfo("socat", "PTY,link=/dev/ttyUSB0,raw,echo=0 \"EXEC:bash " + script + "\"") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists("/dev/ttyUSB0"); i++)
+            {
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        public void Dispose()
+        {
+            socat.Kill();
+            socat.WaitForExit();
+            File.Delete("/dev/ttyUSB0");
+        }
+    }
+
+    /// <summary>
     /// The main window as Program.Main opens it: showing it runs Form1_Load, which connects.
     /// Private members are reached by name.
     /// </summary>

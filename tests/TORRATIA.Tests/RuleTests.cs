@@ -29,6 +29,9 @@ namespace TORRATIA.Tests
                 Assert.Equal("1.0000", app.Text("ISNS1_Textbox"));
                 Assert.Equal("12.0000", app.Text("SENSE1_Textbox"));
                 Assert.Equal("0.2500", app.Text("GPIO4_Textbox"));
+                double power;
+                app.Device.getPower(RegAddresses.POWER1, out power);
+                Assert.Equal(12.0, power, 4);
 
                 app.Find<TabControl>("tabControl2").SelectedTab = app.Find<TabPage>("tabPage7");
                 app.Find<DoubleTextBox>("maxPOWER1Thresh_Textbox").Value = 24;
@@ -50,14 +53,23 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Read590ByteTurnsNaksAndShortRepliesIntoExceptions()
+        public void SerialLinkWritesAByteAndTurnsNaksAndShortRepliesIntoExceptionsOrNull()
         {
             Board.Up();
             using (var app = new App())
             {
                 DC590Serial dc590 = OBDEREN2992.DC590;
+                dc590.write590(0xCE, RegAddresses.CTRLA, 24.0);
+                Assert.Equal(0x18, app.Reg(RegAddresses.CTRLA));
+                dc590.discardInputBuffer();
+                Assert.Null(dc590.read590(100));
+
                 dc590.discardInputBuffer();
                 dc590.writeString("MIsS10pP");
+                Assert.Throws<SMBUS_Interface.NakException>(() => dc590.read590Byte(100));
+
+                dc590.discardInputBuffer();
+                dc590.writeString("MIsS10p");
                 Assert.Throws<SMBUS_Interface.NakException>(() => dc590.read590Byte(100));
 
                 dc590.discardInputBuffer();
@@ -71,6 +83,23 @@ namespace TORRATIA.Tests
                 dc590.byteRead(new byte[1], 0, 1);
                 Assert.Throws<SMBUS_Interface.SerialReadException>(() => dc590.read590Byte(0));
             }
+        }
+
+        [Fact]
+        public void ScanTakesAShortIdentityLineAsNoBoardOrAnotherBoard()
+        {
+            App app = null;
+            using (new OtherDevice("x"))
+            {
+                Assert.Equal("No board: No DC590 found on the serial ports.", App.MessageFrom(() => app = new App()));
+            }
+            app.Dispose();
+            using (new OtherDevice(",,,,,DC590"))
+            {
+                Assert.Equal("No board: A DC590 was found, but not the TORRATIA board with the OBDEREN2992.",
+                    App.MessageFrom(() => app = new App()));
+            }
+            app.Dispose();
         }
 
         [Fact]
