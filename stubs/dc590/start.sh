@@ -14,7 +14,7 @@ set -euo pipefail
 
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 ROOT="$(cd "$HERE/../.." && pwd)"
-EXE="$ROOT/002_TORRATIA/bin/Debug/net48/TORRATIA.exe"
+EXE="$ROOT/TORRATIA/bin/Debug/net48/TORRATIA.exe"
 
 dotnet build "$ROOT/TORRATIA.sln" -nologo -v q || {
     echo "start.sh: the build failed; nothing started" >&2
