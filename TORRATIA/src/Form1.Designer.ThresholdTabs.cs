@@ -9,7 +9,8 @@ namespace TORRATIA
 
 
     /// <summary>
-    /// Partial class Form1, Part 4.
+    /// Designer code of the two threshold tabs: the channel 1 and channel 2 threshold registers,
+    /// the alert settings, the GPIO1/GPIO2 dividers and the GPIO4 thresholds.
     /// </summary>
     public partial class Form1 : Form
     {
