@@ -16,7 +16,7 @@ namespace TORRATIA
             //
             // minGPIO3Thresh_Textbox
             //
-            this.minGPIO3Thresh_Textbox.Size = new System.Drawing.Size(87, SHIFTTIME);
+            this.minGPIO3Thresh_Textbox.Size = new System.Drawing.Size(87, 20);
             this.minGPIO3Thresh_Textbox.TabIndex = 40;
             this.minGPIO3Thresh_Textbox.Text = "0.00";
             this.minGPIO3Thresh_Textbox.Value = 0d;
@@ -29,7 +29,7 @@ namespace TORRATIA
             this.maxGPIO3Thresh_Textbox.Maximum = 1000d;
             this.maxGPIO3Thresh_Textbox.Minimum = 0d;
             this.maxGPIO3Thresh_Textbox.Name = "maxGPIO3Thresh_Textbox";
-            this.maxGPIO3Thresh_Textbox.Size = new System.Drawing.Size(87, SHIFTTIME);
+            this.maxGPIO3Thresh_Textbox.Size = new System.Drawing.Size(87, 20);
             this.maxGPIO3Thresh_Textbox.TabIndex = 39;
             this.maxGPIO3Thresh_Textbox.Text = "0.00";
             this.maxGPIO3Thresh_Textbox.Value = 0d;
@@ -42,7 +42,7 @@ namespace TORRATIA
             this.minGPIO2Thresh_Textbox.Maximum = 2000d;
             this.minGPIO2Thresh_Textbox.Minimum = 0d;
             this.minGPIO2Thresh_Textbox.Name = "minGPIO2Thresh_Textbox";
-            this.minGPIO2Thresh_Textbox.Size = new System.Drawing.Size(87, SHIFTTIME);
+            this.minGPIO2Thresh_Textbox.Size = new System.Drawing.Size(87, 20);
             this.minGPIO2Thresh_Textbox.TabIndex = 38;
             this.minGPIO2Thresh_Textbox.Text = "0.00";
             this.minGPIO2Thresh_Textbox.Value = 0d;
@@ -55,7 +55,7 @@ namespace TORRATIA
             this.maxGPIO2Thresh_Textbox.Maximum = 2000d;
             this.maxGPIO2Thresh_Textbox.Minimum = 0d;
             this.maxGPIO2Thresh_Textbox.Name = "maxGPIO2Thresh_Textbox";
-            this.maxGPIO2Thresh_Textbox.Size = new System.Drawing.Size(87, SHIFTTIME);
+            this.maxGPIO2Thresh_Textbox.Size = new System.Drawing.Size(87, 20);
             this.maxGPIO2Thresh_Textbox.TabIndex = 37;
             this.maxGPIO2Thresh_Textbox.Text = "0.00";
             this.maxGPIO2Thresh_Textbox.Value = 0d;
@@ -68,7 +68,7 @@ namespace TORRATIA
             this.minGPIO1Thresh_Textbox.Maximum = 2000d;
             this.minGPIO1Thresh_Textbox.Minimum = 0d;
             this.minGPIO1Thresh_Textbox.Name = "minGPIO1Thresh_Textbox";
-            this.minGPIO1Thresh_Textbox.Size = new System.Drawing.Size(87, SHIFTTIME);
+            this.minGPIO1Thresh_Textbox.Size = new System.Drawing.Size(87, 20);
             this.minGPIO1Thresh_Textbox.TabIndex = 36;
             this.minGPIO1Thresh_Textbox.Text = "0.00";
             this.minGPIO1Thresh_Textbox.Value = 0d;
@@ -81,7 +81,7 @@ namespace TORRATIA
             this.maxGPIO1Thresh_Textbox.Maximum = 3000d;
             this.maxGPIO1Thresh_Textbox.Minimum = 0d;
             this.maxGPIO1Thresh_Textbox.Name = "maxGPIO1Thresh_Textbox";
-            this.maxGPIO1Thresh_Textbox.Size = new System.Drawing.Size(87, SHIFTTIME);
+            this.maxGPIO1Thresh_Textbox.Size = new System.Drawing.Size(87, 20);
             this.maxGPIO1Thresh_Textbox.TabIndex = 35;
             this.maxGPIO1Thresh_Textbox.Text = "0.00";
             this.maxGPIO1Thresh_Textbox.Value = 0d;
@@ -152,7 +152,7 @@ namespace TORRATIA
             this.label42.AutoSize = true;
             this.label42.Location = new System.Drawing.Point(327, 179);
             this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(SHIFTTIME, 13);
+            this.label42.Size = new System.Drawing.Size(20, 13);
             this.label42.TabIndex = 22;
             this.label42.Text = "(V)";
             //
@@ -170,7 +170,7 @@ namespace TORRATIA
             this.label96.AutoSize = true;
             this.label96.Location = new System.Drawing.Point(327, 148);
             this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(SHIFTTIME, 13);
+            this.label96.Size = new System.Drawing.Size(20, 13);
             this.label96.TabIndex = 19;
             this.label96.Text = "(V)";
             //
@@ -188,7 +188,7 @@ namespace TORRATIA
             this.label106.AutoSize = true;
             this.label106.Location = new System.Drawing.Point(326, 117);
             this.label106.Name = "label106";
-            this.label106.Size = new System.Drawing.Size(SHIFTTIME, 13);
+            this.label106.Size = new System.Drawing.Size(20, 13);
             this.label106.TabIndex = 16;
             this.label106.Text = "(V)";
             //
@@ -206,7 +206,7 @@ namespace TORRATIA
             this.label108.AutoSize = true;
             this.label108.Location = new System.Drawing.Point(326, 86);
             this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(SHIFTTIME, 13);
+            this.label108.Size = new System.Drawing.Size(20, 13);
             this.label108.TabIndex = 13;
             this.label108.Text = "(V)";
             //
@@ -222,7 +222,7 @@ namespace TORRATIA
             // label110
             //
             this.label110.AutoSize = true;
-            this.label110.Location = new System.Drawing.Point(5, SHIFTTIME);
+            this.label110.Location = new System.Drawing.Point(5, 20);
             this.label110.Name = "label110";
             this.label110.Size = new System.Drawing.Size(209, 13);
             this.label110.TabIndex = 6;
@@ -233,7 +233,7 @@ namespace TORRATIA
             this.label111.AutoSize = true;
             this.label111.Location = new System.Drawing.Point(327, 55);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(SHIFTTIME, 13);
+            this.label111.Size = new System.Drawing.Size(20, 13);
             this.label111.TabIndex = 10;
             this.label111.Text = "(V)";
             //
@@ -251,7 +251,7 @@ namespace TORRATIA
             this.label113.AutoSize = true;
             this.label113.Location = new System.Drawing.Point(326, 22);
             this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(SHIFTTIME, 13);
+            this.label113.Size = new System.Drawing.Size(20, 13);
             this.label113.TabIndex = 7;
             this.label113.Text = "(V)";
             //

@@ -3513,8 +3513,6 @@ namespace TORRATIA
             this.groupBox26.Name = "groupBox26";
         }
 
-        private const int SHIFTTIME = 20;
-
         private System.Windows.Forms.GroupBox groupBox9;
         private System.Windows.Forms.GroupBox groupBox11;
         private System.Windows.Forms.RadioButton Continuous_Radiobutton;
