@@ -54,13 +54,13 @@ namespace TORRATIA
         /// </summary>
         public static CONN_STATUS isLTDevice(string deviceName, string partName, DC590Serial serialPort)
         {
-            CONN_STATUS fOUND_590 = CONN_STATUS.NO_590;
+            CONN_STATUS status = CONN_STATUS.NO_590;
             string[] portNames = SerialPort.GetPortNames();
             if (portNames.Length == 0)
             {
                 // No ports at all gives NO_CONN. Any ports that exist but lack a DC590 leave the
                 // result at NO_590.
-                fOUND_590 = CONN_STATUS.NO_CONN;
+                status = CONN_STATUS.NO_CONN;
             }
             for (int i = portNames.Length - 1; i >= 0; i--)
             {
@@ -80,19 +80,17 @@ namespace TORRATIA
                     System.Threading.Thread.Sleep(30);
                     try
                     {
-                        string[] strArray = null;
-                        strArray = serialPort.readLine().Split(new char[] { ',' });
-                        if ((strArray.Length > 5) && (strArray[5] == "DC590"))
+                        string[] fields = serialPort.readLine().Split(',');
+                        if ((fields.Length > 5) && (fields[5] == "DC590"))
                         {
-                            fOUND_590 = CONN_STATUS.FOUND_590;
+                            status = CONN_STATUS.FOUND_590;
                             DC590 = serialPort;
                             serialPort.writeString("I");
                             System.Threading.Thread.Sleep(50);
                             try
                             {
-                                string str = serialPort.readLine();
-                                strArray = str.Split(new char[] { ',' });
-                                if ((strArray.Length > 6) && (strArray[2] == deviceName) && (strArray[6] == partName))
+                                fields = serialPort.readLine().Split(',');
+                                if ((fields.Length > 6) && (fields[2] == deviceName) && (fields[6] == partName))
                                 {
                                     return CONN_STATUS.FOUND_590_DEVICE;
                                 }
@@ -102,7 +100,7 @@ namespace TORRATIA
                             }
                             // Returns as soon as a DC590 is found, even if the part check timed
                             // out. Later ports are never probed.
-                            return fOUND_590;
+                            return status;
                         }
                     }
                     catch (TimeoutException)
@@ -111,7 +109,7 @@ namespace TORRATIA
                     serialPort.close590();
                 }
             }
-            return fOUND_590;
+            return status;
         }
 
         /// <summary>
@@ -158,12 +156,9 @@ namespace TORRATIA
         /// </summary>
         public bool sendARA()
         {
-            byte num = 0;
             DC590.discardInputBuffer();
-            string str = "MIsS" + 19 + "Rp";
-            DC590.writeString(str);
-            num = DC590.read590Byte(500);
-            return (num == this.devInfo.devAddress);
+            DC590.writeString("MIsS" + 0x19.hex() + "Rp");
+            return DC590.read590Byte(500) == this.devInfo.devAddress;
         }
 
         /// <summary>
@@ -172,8 +167,7 @@ namespace TORRATIA
         /// </summary>
         public uint hexBytesToUInt24_8bit(byte[] data, ref int index)
         {
-            uint num = DC590.hexBytesToUint24(data, ref index);
-            return (num >> 8);
+            return DC590.hexBytesToUint24(data, ref index) >> 8;
         }
 
         public void getALLValues(out int CTRLA, out int CTRLB, out int ALERT1, out int FAULT1, out int NADC, out double POWER1, out double MAXPOWER1, out double MINPOWER1, out double maxPowerThresh1, out double minPowerThresh1, out double current1, out double maxCurrent1, out double minCurrent1, out double maxCurrentThresh1, out double minCurrentThresh1, out double voltage1, out double maxVolts1, out double minVolts1, out double maxVoltsThresh1, out double minVoltsThresh1, out double gpioVolts1, out double maxGpio1, out double minGpio1, out double maxGPIOThresh1, out double minGPIOThresh1, out int ADCSTATUS, out int ALERT2, out int FAULT2, out double POWER2, out double MAXPOWER2, out double MINPOWER2, out double maxPowerThresh2, out double minPowerThresh2, out double current2, out double maxCurrent2, out double minCurrent2, out double maxCurrentThresh2, out double minCurrentThresh2, out double voltage2, out double maxVolts2, out double minVolts2, out double maxVoltsThresh2, out double minVoltsThresh2, out double gpioVolts2, out double maxGpio2, out double minGpio2, out double maxGPIOThresh2, out double minGPIOThresh2, out double gpioVolts3, out double maxGpio3, out double minGpio3, out double maxGPIOThresh3, out double minGPIOThresh3, out double gpioVolts4, out double maxGPIO4, out double minGPIO4, out double maxGPIOThresh4, out double minGPIOThresh4, out double ISUM, out double maxISUM, out double minISUM, out double maxISUMThresh, out double minISUMThresh, out double PSUM, out double maxPSUM, out double minPSUM, out double maxPSUMThresh, out double minPSUMThresh, out int ALERT3, out int FAULT3, out int ALERT4, out int FAULT4, out int GPIOStatus, out int GPIOcontrol, out int GPIO4_Control)
@@ -297,8 +291,7 @@ namespace TORRATIA
                 POWER1 = (DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_12BIT) / rSENSE1;
                 MAXPOWER1 = (DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_12BIT) / rSENSE1;
                 MINPOWER1 = (DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_12BIT) / rSENSE1;
-                uint num = DC590.hexBytesToUint24(this.data, ref index);
-                maxPowerThresh1 = (num * POWER_LSB_12BIT) / rSENSE1;
+                maxPowerThresh1 = (DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_12BIT) / rSENSE1;
                 minPowerThresh1 = (DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_12BIT) / rSENSE1;
                 // Current, sense and GPIO registers hold a 12-bit result in the upper bits of 16,
                 // so dividing by 2^4 drops the 4 padding bits. Raw 0x1000 (4096) gives 4096 *
@@ -306,14 +299,11 @@ namespace TORRATIA
                 current1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
                 maxCurrent1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
                 minCurrent1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
-                uint num3 = DC590.hexBytesToUInt16(this.data, ref index);
-                maxCurrentThresh1 = (num3 * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
-                uint num5 = DC590.hexBytesToUInt16(this.data, ref index);
-                minCurrentThresh1 = (num5 * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
-                uint num7 = DC590.hexBytesToUInt16(this.data, ref index);
+                maxCurrentThresh1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
+                minCurrentThresh1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1;
                 // Sense voltage uses the same left-justified 16-bit code. Raw 0x1000 gives 4096 *
                 // 0.025 / 16 = 6.4 V.
-                voltage1 = num7 * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
+                voltage1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
                 maxVolts1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
                 minVolts1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
                 maxVoltsThresh1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
@@ -413,16 +403,14 @@ namespace TORRATIA
                 POWER1 = ((DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                 MAXPOWER1 = ((DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                 MINPOWER1 = ((DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
-                uint num9 = DC590.hexBytesToUint24(this.data, ref index);
-                maxPowerThresh1 = ((num9 * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
+                maxPowerThresh1 = ((DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                 minPowerThresh1 = ((DC590.hexBytesToUint24(this.data, ref index) * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
                 current1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1;
                 maxCurrent1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1;
                 minCurrent1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1;
                 maxCurrentThresh1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1;
                 minCurrentThresh1 = (DC590.hexBytesToUInt16(this.data, ref index) * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1;
-                uint num11 = DC590.hexBytesToUInt16(this.data, ref index);
-                voltage1 = num11 * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
+                voltage1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
                 maxVolts1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
                 minVolts1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
                 maxVoltsThresh1 = DC590.hexBytesToUInt16(this.data, ref index) * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
@@ -524,22 +512,20 @@ namespace TORRATIA
 
         public int getRegisterValue(int regAddress)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            int num2 = 0;
+            int value = 0;
             DC590.discardInputBuffer();
-            // Computes a byte count minus one, which here is 0, so exactly one byte is read. The
-            // same pattern with 1.5 gives 1 (two bytes) and with 3 gives 2 (three bytes).
-            num = ((int)Math.Ceiling((decimal)1)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
-            for (int i = 0; i <= num; i++)
+            // The index of the last byte read: a register is one byte, so it is 0. The readers
+            // below take theirs from the register size in bits, so 12 bits give 1 (two bytes) and
+            // 24 bits give 2 (three bytes).
+            int lastByte = 0;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
+            for (int i = 0; i <= lastByte; i++)
             {
-                int num3 = DC590.read590Byte(100);
                 // Bytes arrive most significant first. The first byte is shifted furthest left, so
                 // bytes 0x12 then 0x34 give 0x1234.
-                num2 |= num3 << (8 * (num - i));
+                value |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
-            return num2;
+            return value;
         }
 
         public void setRegisterValue(int regAddress, int value)
@@ -554,7 +540,7 @@ namespace TORRATIA
         public void setPowerValue(int regAddress, uint value)
         {
             char[] c = value.ToString("X6").ToCharArray();
-            string str = "MIsS" + this.devInfo.devAddress.hex() + "S" + regAddress.hex() + "S" + c[0].ToString() + c[1].ToString() + "S" + c[2].ToString() + c[3].ToString() + "S" + c[4].ToString() + c[5].ToString() + "p";
+            string str = "MIsS" + this.devInfo.devAddress.hex() + "S" + regAddress.hex() + "S" + c[0] + c[1] + "S" + c[2] + c[3] + "S" + c[4] + c[5] + "p";
             DC590.writeString(str);
         }
 
@@ -565,14 +551,14 @@ namespace TORRATIA
         public void setCurrentValue(int regAddress, uint value)
         {
             char[] c = value.ToString("X4").ToCharArray();
-            string str = "MIsS" + this.devInfo.devAddress.hex() + "S" + regAddress.hex() + "S" + c[0].ToString() + c[1].ToString() + "S" + c[2].ToString() + c[3].ToString() + "p";
+            string str = "MIsS" + this.devInfo.devAddress.hex() + "S" + regAddress.hex() + "S" + c[0] + c[1] + "S" + c[2] + c[3] + "p";
             DC590.writeString(str);
         }
 
         public void setVoltageValue(int regAddress, uint value)
         {
             char[] c = value.ToString("X4").ToCharArray();
-            string str = "MIsS" + this.devInfo.devAddress.hex() + "S" + regAddress.hex() + "S" + c[0].ToString() + c[1].ToString() + "S" + c[2].ToString() + c[3].ToString() + "p";
+            string str = "MIsS" + this.devInfo.devAddress.hex() + "S" + regAddress.hex() + "S" + c[0] + c[1] + "S" + c[2] + c[3] + "p";
             DC590.writeString(str);
         }
 
@@ -587,15 +573,12 @@ namespace TORRATIA
         /// </summary>
         public void getVoltage(int regAddress, out int vRaw, out double volts, out DateTime t)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)1.5M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
+            int lastByte = (int)Math.Ceiling(REGSIZE_VIN / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
             vRaw = 0;
-            for (int i = 0; i <= num; i++)
+            for (int i = 0; i <= lastByte; i++)
             {
-                byte num3 = DC590.read590Byte(100);
-                vRaw |= num3 << (8 * (num - i));
+                vRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
@@ -610,23 +593,20 @@ namespace TORRATIA
 
         public void getVoltage(int regAddress, out double volts)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)1.5M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
-            int num2 = 0;
-            for (int i = 0; i <= num; i++)
+            int lastByte = (int)Math.Ceiling(REGSIZE_VIN / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
+            int vRaw = 0;
+            for (int i = 0; i <= lastByte; i++)
             {
-                int num3 = DC590.read590Byte(100);
-                num2 |= num3 << (8 * (num - i));
+                vRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
-                volts = num2 * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
+                volts = vRaw * (SENSE_LSB_12BIT / Math.Pow(2.0, 4.0));
             }
             else
             {
-                volts = num2 * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
+                volts = vRaw * (SENSE_LSB_8BIT / Math.Pow(2.0, 8.0));
             }
         }
 
@@ -636,15 +616,12 @@ namespace TORRATIA
         /// </summary>
         public void getADINVoltage(int regAddress, out int vRaw, out double volts, out DateTime t)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)1.5M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
+            int lastByte = (int)Math.Ceiling(REGSIZE_GPIO / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
             vRaw = 0;
-            for (int i = 0; i <= num; i++)
+            for (int i = 0; i <= lastByte; i++)
             {
-                byte num3 = DC590.read590Byte(100);
-                vRaw |= num3 << (8 * (num - i));
+                vRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
@@ -659,23 +636,20 @@ namespace TORRATIA
 
         public void getADINVoltage(int regAddress, out double volts)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)1.5M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
-            int num2 = 0;
-            for (int i = 0; i <= num; i++)
+            int lastByte = (int)Math.Ceiling(REGSIZE_GPIO / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
+            int vRaw = 0;
+            for (int i = 0; i <= lastByte; i++)
             {
-                byte num3 = DC590.read590Byte(100);
-                num2 |= num3 << (8 * (num - i));
+                vRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
-                volts = (num2 * ADIN_LSB_12BIT) / Math.Pow(2.0, 4.0);
+                volts = (vRaw * ADIN_LSB_12BIT) / Math.Pow(2.0, 4.0);
             }
             else
             {
-                volts = num2 * (ADIN_LSB_8BIT / Math.Pow(2.0, 8.0));
+                volts = vRaw * (ADIN_LSB_8BIT / Math.Pow(2.0, 8.0));
             }
         }
 
@@ -685,15 +659,12 @@ namespace TORRATIA
         /// </summary>
         public void getCurrent(int regAddress, out int iRaw, out double current, out DateTime t)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)1.5M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
+            int lastByte = (int)Math.Ceiling(REGSIZE_CURRENT / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
             iRaw = 0;
-            for (int i = 0; i <= num; i++)
+            for (int i = 0; i <= lastByte; i++)
             {
-                byte num3 = DC590.read590Byte(100);
-                iRaw |= num3 << (8 * (num - i));
+                iRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
@@ -708,23 +679,20 @@ namespace TORRATIA
 
         public void getCurrent(int regAddress, out double current)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)1.5M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
-            int num2 = 0;
-            for (int i = 0; i <= num; i++)
+            int lastByte = (int)Math.Ceiling(REGSIZE_CURRENT / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
+            int iRaw = 0;
+            for (int i = 0; i <= lastByte; i++)
             {
-                int num3 = DC590.read590Byte(100);
-                num2 |= num3 << (8 * (num - i));
+                iRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
-                current = ((num2 * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1);
+                current = ((iRaw * (CURRENT_LSB_12BIT / Math.Pow(2.0, 4.0))) / rSENSE1);
             }
             else
             {
-                current = ((num2 * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1);
+                current = ((iRaw * (CURRENT_LSB_8BIT / Math.Pow(2.0, 8.0))) / rSENSE1);
             }
         }
 
@@ -734,15 +702,12 @@ namespace TORRATIA
         /// </summary>
         public void getPower(int regAddress, out int pRaw, out double power, out DateTime t)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)3M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
+            int lastByte = (int)Math.Ceiling(REGSIZE_POWER / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
             pRaw = 0;
-            for (int i = 0; i <= num; i++)
+            for (int i = 0; i <= lastByte; i++)
             {
-                int num3 = DC590.read590Byte(100);
-                pRaw |= num3 << (8 * (num - i));
+                pRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
@@ -757,23 +722,20 @@ namespace TORRATIA
 
         public void getPower(int regAddress, out double power)
         {
-            DevInfo devInfo = this.devInfo;
-            int num = 0;
-            num = ((int)Math.Ceiling((decimal)3M)) - 1;
-            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, num);
-            int num2 = 0;
-            for (int i = 0; i <= num; i++)
+            int lastByte = (int)Math.Ceiling(REGSIZE_POWER / 8M) - 1;
+            DC590.write590(devInfo.devAddress, regAddress, devInfo.devReadAddress, lastByte);
+            int pRaw = 0;
+            for (int i = 0; i <= lastByte; i++)
             {
-                int num3 = DC590.read590Byte(100);
-                num2 |= num3 << (8 * (num - i));
+                pRaw |= DC590.read590Byte(100) << (8 * (lastByte - i));
             }
             if (bitmode == bitMODE.BITMODE_12)
             {
-                power = (num2 * POWER_LSB_12BIT) / rSENSE1;
+                power = (pRaw * POWER_LSB_12BIT) / rSENSE1;
             }
             else
             {
-                power = ((num2 * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
+                power = ((pRaw * POWER_LSB_8BIT) / Math.Pow(2.0, 8.0)) / rSENSE1;
             }
         }
 
