@@ -31,7 +31,7 @@ namespace TORRATIA
             set
             {
                 currentState = value;
-				this.CurrentColorValue = (int)states[currentState];
+				this.CurrentColorValue = states[currentState];
             }
         }
     }

@@ -29,12 +29,11 @@ namespace TORRATIA
         /// <summary>
         /// Reads a byte from the incoming serial bytes received from the dc590.
         /// This function is used in tandem with the getRegisterValue function to recieve byte data. 
-        /// If it times out, the function returns zero.
         /// </summary>
         /// <param name="timeout">size of time out in milliseconds</param>
         /// <returns>returns a single byte from the serial port.</returns>
         /// <exception cref="System.TimeoutException">thrown when a time out occurs</exception>
-        /// <seealso cref="DC590.getRegisterValue(int)"/>
+        /// <seealso cref="OBDEREN2992.getRegisterValue(int)"/>
         byte read590Byte(int timeout);
 
         /// <summary>
@@ -47,28 +46,28 @@ namespace TORRATIA
         /// sends a read request to the dc590.
         /// </summary>
         /// <param name="deviceAddress">the slave address</param>
-        /// <param name="voltageAddress">the 8 bit register number</param>
+        /// <param name="regAddress">the 8 bit register number</param>
         /// <param name="readAddress">the address to read from</param>
         /// <param name="readIndex">the index of the data to read</param>
-        void write590(int deviceAddress, int voltageAddress, int readAddress, int readIndex);
+        void write590(int deviceAddress, int regAddress, int readAddress, int readIndex);
 
         /// <summary>
         /// sends a 4 byte input to the dc590.
         /// </summary>
         /// <param name="deviceAddress">the slave address</param>
-        /// <param name="voltageAddress">the 8 bit register number</param>
+        /// <param name="regAddress">the 8 bit register number</param>
         /// <param name="value">the bit wise value to be written</param>
         /// <exception cref="ArgumentException">thrown when an invalid slave address is entered</exception>
-        void write590(int deviceAddress, int voltageAddress, int value);
+        void write590(int deviceAddress, int regAddress, int value);
 
         /// <summary>
         /// sends a 4 byte input to the dc590.
         /// </summary>
         /// <param name="deviceAddress">the slave address</param>
-        /// <param name="voltageAddress">the 8 bit register number</param>
+        /// <param name="regAddress">the 8 bit register number</param>
         /// <param name="value">the floating point digial potentiometer value to be written</param>
         /// <exception cref="ArgumentException">thrown when an invalid slave address is entered</exception>
-        void write590(int deviceAddress, int voltageAddress, double value);
+        void write590(int deviceAddress, int regAddress, double value);
 
         /// <summary>
         /// Sets the name that open590 uses, so it has to be called before open590.

@@ -28,7 +28,7 @@ namespace TORRATIA
             // Milliseconds. Each port.Read call in the loops below waits at most this long before
             // SerialPort throws TimeoutException.
             port.ReadTimeout = 100;
-            port.BaudRate = (int)115200;
+            port.BaudRate = 115200;
         }
 
         #region DC590_Related_Methods
@@ -60,7 +60,7 @@ namespace TORRATIA
         public void write590(int deviceAddress, int regAddress, int readAddress, int readIndex)
         {
             // The trailing "p" closes the transaction after the reads.
-            string s = "MIsS" + (deviceAddress).ToString("X2") + "S" + (regAddress).ToString("X2") + "sS" + (readAddress).ToString("X2") + readString[readIndex] + "p"; // read registers each return one byte, last p need
+            string s = "MIsS" + deviceAddress.ToString("X2") + "S" + regAddress.ToString("X2") + "sS" + readAddress.ToString("X2") + readString[readIndex] + "p"; // read registers each return one byte, last p need
             port.Write(s);
         }
 
@@ -69,13 +69,13 @@ namespace TORRATIA
         /// </summary>
         public void write590(int deviceAddress, int regAddress, int value)
         {
-            string s = "MIsS" + (deviceAddress).ToString("X2") + "S" + (regAddress).ToString("X2") + "S" + (value).ToString("X2") + "p";
+            string s = "MIsS" + deviceAddress.ToString("X2") + "S" + regAddress.ToString("X2") + "S" + value.ToString("X2") + "p";
             port.Write(s);
         }
 
         public void write590(int deviceAddress, int regAddress, double value)
         {
-            string s = "MIsS" + (deviceAddress).ToString("X2") + "S" + (regAddress).ToString("X2") + "S" + Convert.ToInt32(value).ToString("X2") + "p";
+            string s = "MIsS" + deviceAddress.ToString("X2") + "S" + regAddress.ToString("X2") + "S" + Convert.ToInt32(value).ToString("X2") + "p";
             port.Write(s);
         }
         
@@ -209,29 +209,29 @@ namespace TORRATIA
         /// <returns></returns>
         public byte hexBytesToByte(byte[] data, ref int index)
         {
-            int address = 0;
+            int value = 0;
 
-            address |= getNybble(data[index]) << 4;
-            address |= getNybble(data[index + 1]);
+            value |= getNybble(data[index]) << 4;
+            value |= getNybble(data[index + 1]);
 
             // Advances past the consumed characters so calls can be chained over one buffer.
             index = index + 2;
 
-            return (byte)address;
+            return (byte)value;
         }
 
         public ushort hexBytesToUInt16(byte[] data, ref int index)
         {
-            int address = 0;
+            int value = 0;
 
-            address |= getNybble(data[index]) << 12;
-            address |= getNybble(data[index + 1]) << 8;
-            address |= getNybble(data[index + 2]) << 4;
-            address |= getNybble(data[index + 3]);
+            value |= getNybble(data[index]) << 12;
+            value |= getNybble(data[index + 1]) << 8;
+            value |= getNybble(data[index + 2]) << 4;
+            value |= getNybble(data[index + 3]);
 
             index = index + 4;
 
-            return (ushort)address;
+            return (ushort)value;
         }
 
         /// <summary>
@@ -240,13 +240,13 @@ namespace TORRATIA
         /// </summary>
         public uint hexBytesToUint24(byte[] data, ref int index)
         {
-            uint address = 0;
+            uint value = 0;
 
-            address |= (uint)(hexBytesToByte(data, ref index) << 16);
-            address |= (uint)(hexBytesToByte(data, ref index) << 8);
-            address |= (uint)(hexBytesToByte(data, ref index));
+            value |= (uint)(hexBytesToByte(data, ref index) << 16);
+            value |= (uint)(hexBytesToByte(data, ref index) << 8);
+            value |= hexBytesToByte(data, ref index);
 
-            return address;
+            return value;
         }
 
         /// <summary>
@@ -254,12 +254,12 @@ namespace TORRATIA
         /// </summary>
         public uint hexBytesToUInt32(byte[] data, ref int index)
         {
-            uint address = 0;
+            uint value = 0;
 
-            address |= (uint)(hexBytesToUInt16(data, ref index) << 16);
-            address |= (uint)(hexBytesToUInt16(data, ref index));
+            value |= (uint)(hexBytesToUInt16(data, ref index) << 16);
+            value |= hexBytesToUInt16(data, ref index);
 
-            return address;
+            return value;
         }
 
         /// <summary>
