@@ -59,10 +59,10 @@ namespace NumericTextBox
             alreadyFocused = false;
             int temp = 0;
             // HexNumber accepts no sign, so hex text is always read as non-negative.
-            NumberStyles allowHex = isHex ? NumberStyles.HexNumber : NumberStyles.Integer;
+            NumberStyles numberStyle = isHex ? NumberStyles.HexNumber : NumberStyles.Integer;
             try
             {
-                temp = int.Parse(Text, allowHex);
+                temp = int.Parse(Text, numberStyle);
             }
             catch (OverflowException)
             {
