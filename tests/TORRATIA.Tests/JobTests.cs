@@ -30,7 +30,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job01_ConnectFindsTheChipAtItsAddressAndShowsItsRegisters()
+        public void ConnectFindsTheChipAtItsAddressAndShowsItsRegisters()
         {
             Board.Up("--addr", "0xD2");
             using (var app = new App())
@@ -45,7 +45,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job01_WithoutTheBoardAMessageSaysWhatIsMissing()
+        public void WithoutTheBoardAMessageSaysWhatIsMissing()
         {
             Board.Down();
             App app = null;
@@ -61,7 +61,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job02_StartMonitorsUntilStop()
+        public void StartMonitorsUntilStop()
         {
             Board.Up();
             using (var app = new App())
@@ -84,7 +84,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job03_GraphTakesASamplePerTickAndMovesASeriesToTheRightAxis()
+        public void GraphTakesASamplePerTickAndMovesASeriesToTheRightAxis()
         {
             Board.Up();
             using (var app = new App())
@@ -113,7 +113,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job04_LoggingWritesEverySampleToTheCsvFile()
+        public void LoggingWritesEverySampleToTheCsvFile()
         {
             Board.Up();
             string path = Path.GetTempFileName();
@@ -138,7 +138,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job05_ModeSelectWritesTheModeBitsOfCtrlA()
+        public void ModeSelectWritesTheModeBitsOfCtrlA()
         {
             Board.Up();
             using (var app = new App())
@@ -155,7 +155,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job06_ClearFaultsClearMaxMinAndAra()
+        public void ClearFaultsClearMaxMinAndAra()
         {
             Board.Up();
             using (var app = new App())
@@ -176,7 +176,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job07_AddressSelectMovesReadsAndWritesTogether()
+        public void AddressSelectMovesReadsAndWritesTogether()
         {
             Board.Up("--addr", "0xD4");
             using (var app = new App())
@@ -194,7 +194,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job08_SenseResistorsScaleCurrentPowerAndSums()
+        public void SenseResistorsScaleCurrentPowerAndSums()
         {
             Board.Up();
             using (var app = new App())
@@ -217,7 +217,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job09_ThresholdButtonsWriteTheCodeThatReadsBackAsTyped()
+        public void ThresholdButtonsWriteTheCodeThatReadsBackAsTyped()
         {
             Board.Up();
             using (var app = new App())
@@ -251,7 +251,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job10_AlertCheckboxesSetAndClearTheirBit()
+        public void AlertCheckboxesSetAndClearTheirBit()
         {
             Board.Up();
             using (var app = new App())
@@ -271,7 +271,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job11_Gpio1And2ReadThroughTheirDividers()
+        public void Gpio1And2ReadThroughTheirDividers()
         {
             Board.Up();
             using (var app = new App())
@@ -291,7 +291,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job12_FaultPanelShowsFaultsAndClearsAClickedOne()
+        public void FaultPanelShowsFaultsAndClearsAClickedOne()
         {
             Board.Up();
             using (var app = new App())
@@ -315,7 +315,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job13_MainFaultLedAndGpio4AlertLedClearOnClick()
+        public void MainFaultLedAndGpio4AlertLedClearOnClick()
         {
             Board.Up();
             using (var app = new App())
@@ -338,7 +338,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job14_ConfigurationTabsWriteTheirBitFields()
+        public void ConfigurationTabsWriteTheirBitFields()
         {
             Board.Up();
             using (var app = new App())
@@ -389,7 +389,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job15_DoubleTextBoxClampsAndFormatsTypedValues()
+        public void DoubleTextBoxClampsAndFormatsTypedValues()
         {
             var box = new DoubleTextBox { DecimalPlaces = 3, Maximum = 5.0 };
             int changes = 0;
@@ -405,7 +405,7 @@ namespace TORRATIA.Tests
         }
 
         [Fact]
-        public void Job16_IntegerTextBoxTakesHexClampedAndZeroPadded()
+        public void IntegerTextBoxTakesHexClampedAndZeroPadded()
         {
             var box = new IntegerTextBox { IsHex = true, ZeroPad = 4, Maximum = 0x1FF };
             int changes = 0;
